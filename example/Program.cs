@@ -24,7 +24,7 @@ namespace BRITETO.Printer.Example
             var lists = typeof(GlobalConst).GetFields(BindingFlags.Public | BindingFlags.Static)
                 .Where(f => f.FieldType == typeof(string))
                 .OrderBy(f => f.MetadataToken)
-                .Where(f => ((string)f.GetValue(null) ?? "").Split(',').Contains(model))
+                .Where(f => ((string)f.GetValue(null)).Split(',').Contains(model))
                 .Select(f => f.Name)
                 .ToList();
             if (lists.Count == 0)
