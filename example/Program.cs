@@ -10,8 +10,8 @@ namespace BRITETO.Printer.Example
     public class Program
     {
         /// <summary>
-        /// Usage: Example &lt;model&gt;. Lists each public static list of GlobalConst that holds
-        /// the exact model, one a line, in declaration order.
+        /// Usage: dotnet run --project example -- &lt;model&gt;. Lists each public static list of
+        /// GlobalConst that holds the exact model, one a line, in declaration order.
         /// </summary>
         public static int Main(string[] args)
         {
