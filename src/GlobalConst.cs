@@ -690,8 +690,8 @@ namespace BRITETO.Printer
         /// </summary>
         public static string qmd = "PAT-120,";
         /// <summary>
-        /// Close to TP_Serial but not identical. It lacks PAT-120, PM251, PM271, PM381 and ELGIN
-        /// i7, and keeps ELGIN i9. Compare entry by entry before merging it with TP_Serial.
+        /// Close to TP_Serial but not identical. It lacks PAT-120, PM251, PM271, PM381, ELGIN i7
+        /// and TP80A, and keeps ELGIN i9. Compare entry by entry before merging it with TP_Serial.
         /// </summary>
         public static string IsbtnSetingAD = "UNTP18,PT72A,WFE-300,FFSP1000,FFSP1U01,FFSP1U02,RW873,TP801,FFSP5U01,RW973,TP805,P35,MPRINT G80i,TP805L,POS80BL,TP-6030,WTP-800,PR-7120,SPRINT,TP808,VT400,TP85,POS80D,KP806,WTP-300,FFSP6U01,TP806,TP800,TP809,BP-125,RP-809,POS80E,PPD3,POS80A,POS80B,POS80C,JZ-PT250,JZ-PT350,DT-210,DT-230,ZUMA 310D,WT-810,WT-820,SMP-R381,SMP-R385,SMP-R386,ELGIN i9,MPRINT G80,MAX80X,HKA80,STEP-5,STEP-5e,";
         /// <summary>
