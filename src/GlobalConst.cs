@@ -7,7 +7,7 @@ namespace BRITETO.Printer
     {
         /// <summary>
         /// Every member of this class is static, so an instance carries no state. Each list is a
-        /// comma-separated run of model names, and every one ends with a trailing comma, including
+        /// comma-separated run of model names, and every non-empty one ends with a trailing comma, including
         /// the one-entry lists.
         /// </summary>
         public GlobalConst()
